@@ -1,0 +1,3 @@
+using ObjCRuntime;
+
+namespace AppMetrica.MAUI.iOS { }
