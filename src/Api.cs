@@ -23,7 +23,7 @@ namespace AppMetrica.MAUI.iOS {
 	// @protocol ECommerceAmount <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject), Name = "ECommerceAmount")]
-	interface ECommerceAmount
+	public interface ECommerceAmount
 	{
 		// @property (readonly, nonatomic, copy) NSString * _Nonnull unit;
 		[Abstract]
@@ -67,7 +67,7 @@ namespace AppMetrica.MAUI.iOS {
 	// @protocol ECommerceCartItem <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject), Name = "ECommerceCartItem")]
-	interface ECommerceCartItem
+	public interface ECommerceCartItem
 	{
 		// @property (readonly, strong, nonatomic) ECommerceProduct * _Nonnull product;
 		[Abstract]
@@ -117,7 +117,7 @@ namespace AppMetrica.MAUI.iOS {
 	// @protocol ECommerceOrder <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject), Name = "ECommerceOrder")]
-	interface ECommerceOrder
+	public interface ECommerceOrder
 	{
 		// -(instancetype _Nonnull)initWithIdentifier:(NSString * _Nonnull)identifier cartItems:(ECommerceCartItem * _Nonnull * _Nonnull)cartItems;
 		[Export ("initWithIdentifier:cartItems:")]
@@ -161,7 +161,7 @@ namespace AppMetrica.MAUI.iOS {
 	// @protocol ECommercePrice <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject), Name = "ECommercePrice")]
-	interface ECommercePrice
+	public interface ECommercePrice
 	{
 		// @property (readonly, strong, nonatomic) ECommerceAmount * _Nonnull fiat;
 		[Abstract]
@@ -227,7 +227,7 @@ namespace AppMetrica.MAUI.iOS {
 	// @protocol ECommerceProduct <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject), Name = "ECommerceProduct")]
-	interface ECommerceProduct
+	public interface ECommerceProduct
 	{
 		// -(instancetype _Nonnull)initWithSKU:(NSString * _Nonnull)sku;
 		[Export ("initWithSKU:")]
@@ -296,7 +296,7 @@ namespace AppMetrica.MAUI.iOS {
 	// @protocol ECommerceReferrer <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject), Name = "ECommerceReferrer")]
-	interface ECommerceReferrer
+	public interface ECommerceReferrer
 	{
 		// -(instancetype _Nonnull)initWithType:(NSString * _Nonnull)type identifier:(NSString * _Nullable)identifier screen:(ECommerceScreen * _Nullable)screen;
 		[Export ("initWithType:identifier:screen:")]
@@ -316,6 +316,13 @@ namespace AppMetrica.MAUI.iOS {
 		[Abstract]
 		[Export ("type")]
 		string Type { get; }
+	}
+
+	// @protocol ECommerceScreen <NSObject>
+	[Protocol, Model]
+	[BaseType (typeof(NSObject), Name = "ECommerceScreen")]
+	public interface ECommerceScreen
+	{
 	}
 
 	// @interface ECommerceScreen_Extensions

@@ -22,7 +22,7 @@ namespace AppMetrica.MAUI.iOS {
 	[ProtocolMember (IsRequired=true, IsProperty=false, IsStatic=false, Name="WithValue", Selector="withValue:", ReturnType=typeof(UserProfileUpdate), ParameterType=new Type [] { typeof(bool) }, ParameterByRef=new bool [] { false })]
 	[ProtocolMember (IsRequired=true, IsProperty=false, IsStatic=false, Name="WithValueIfUndefined", Selector="withValueIfUndefined:", ReturnType=typeof(UserProfileUpdate), ParameterType=new Type [] { typeof(bool) }, ParameterByRef=new bool [] { false })]
 	[ProtocolMember (IsRequired=true, IsProperty=true, IsStatic=false, Name="WithValueReset", Selector="withValueReset", PropertyType=typeof(UserProfileUpdate), GetterSelector="withValueReset", ArgumentSemantic=ArgumentSemantic.None)]
-	public interface IIYMMCustomBoolAttribute : INativeObject, IDisposable {
+	public interface IYMMCustomBoolAttribute : INativeObject, IDisposable {
 		// @required -(UserProfileUpdate *)withValue:(BOOL)value;
 		[BindingImpl (BindingImplOptions.Optimizable | BindingImplOptions.GeneratedCode)]
 		[Export ("withValue:")]
@@ -45,7 +45,7 @@ namespace AppMetrica.MAUI.iOS {
 	[ProtocolMember (IsRequired=true, IsProperty=false, IsStatic=false, Name="WithValue", Selector="withValue:", ReturnType=typeof(UserProfileUpdate), ParameterType=new Type [] { typeof(double) }, ParameterByRef=new bool [] { false })]
 	[ProtocolMember (IsRequired=true, IsProperty=false, IsStatic=false, Name="WithValueIfUndefined", Selector="withValueIfUndefined:", ReturnType=typeof(UserProfileUpdate), ParameterType=new Type [] { typeof(double) }, ParameterByRef=new bool [] { false })]
 	[ProtocolMember (IsRequired=true, IsProperty=true, IsStatic=false, Name="WithValueReset", Selector="withValueReset", PropertyType=typeof(UserProfileUpdate), GetterSelector="withValueReset", ArgumentSemantic=ArgumentSemantic.None)]
-	public interface IIYMMCustomNumberAttribute : INativeObject, IDisposable {
+	public interface IYMMCustomNumberAttribute : INativeObject, IDisposable {
 		// @required -(UserProfileUpdate *)withValue:(double)value;
 		[BindingImpl (BindingImplOptions.Optimizable | BindingImplOptions.GeneratedCode)]
 		[Export ("withValue:")]
@@ -68,7 +68,7 @@ namespace AppMetrica.MAUI.iOS {
 	[ProtocolMember (IsRequired=true, IsProperty=false, IsStatic=false, Name="WithValue", Selector="withValue:", ReturnType=typeof(UserProfileUpdate), ParameterType=new Type [] { typeof(string) }, ParameterByRef=new bool [] { false })]
 	[ProtocolMember (IsRequired=true, IsProperty=false, IsStatic=false, Name="WithValueIfUndefined", Selector="withValueIfUndefined:", ReturnType=typeof(UserProfileUpdate), ParameterType=new Type [] { typeof(string) }, ParameterByRef=new bool [] { false })]
 	[ProtocolMember (IsRequired=true, IsProperty=true, IsStatic=false, Name="WithValueReset", Selector="withValueReset", PropertyType=typeof(UserProfileUpdate), GetterSelector="withValueReset", ArgumentSemantic=ArgumentSemantic.None)]
-	public interface IIYMMCustomStringAttribute : INativeObject, IDisposable {
+	public interface IYMMCustomStringAttribute : INativeObject, IDisposable {
 		// @required -(UserProfileUpdate *)withValue:(NSString *)value;
 		[BindingImpl (BindingImplOptions.Optimizable | BindingImplOptions.GeneratedCode)]
 		[Export ("withValue:")]
@@ -90,7 +90,7 @@ namespace AppMetrica.MAUI.iOS {
 	[Protocol (Name="IYMMNameAttribute", WrapperType=typeof(IYMMNameAttributeWrapper))]
 	[ProtocolMember (IsRequired=true, IsProperty=false, IsStatic=false, Name="WithValue", Selector="withValue:", ReturnType=typeof(UserProfileUpdate), ParameterType=new Type [] { typeof(string) }, ParameterByRef=new bool [] { false })]
 	[ProtocolMember (IsRequired=true, IsProperty=true, IsStatic=false, Name="WithValueReset", Selector="withValueReset", PropertyType=typeof(UserProfileUpdate), GetterSelector="withValueReset", ArgumentSemantic=ArgumentSemantic.None)]
-	public interface IIYMMNameAttribute : INativeObject, IDisposable {
+	public interface IYMMNameAttribute : INativeObject, IDisposable {
 		// @required -(UserProfileUpdate *)withValue:(NSString *)value;
 		[BindingImpl (BindingImplOptions.Optimizable | BindingImplOptions.GeneratedCode)]
 		[Export ("withValue:")]

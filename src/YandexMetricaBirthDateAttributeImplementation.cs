@@ -7,7 +7,7 @@ using AppMetrica.MAUI.Core;
 /// Wraps the native birth-date attribute. Each call returns a new update object around whatever the
 /// native builder returns.
 /// </summary>
-internal class YandexMetricaBirthDateAttributeImplementation : IYandexMetricaBirthDateAttribute
+public class YandexMetricaBirthDateAttributeImplementation : IYandexMetricaBirthDateAttribute
 {
     private readonly IYMMBirthDateAttribute _native;
 

@@ -6,7 +6,7 @@ namespace AppMetrica.MAUI.iOS;
 /// Adapts a native custom boolean attribute. Set, set-if-undefined and reset each produce a
 /// separate update.
 /// </summary>
-internal class YandexMetricaBooleanAttributeImplementation : Core.IYandexMetricaBooleanAttribute
+public class YandexMetricaBooleanAttributeImplementation : Core.IYandexMetricaBooleanAttribute
 {
     private readonly IYMMCustomBoolAttribute _native;
 

@@ -2,7 +2,7 @@ using CoreFoundation;
 
 namespace AppMetrica.MAUI.iOS;
 
-internal class YandexMetricaCounterAttributeImplementation : Core.IYandexMetricaCounterAttribute
+public class YandexMetricaCounterAttributeImplementation : Core.IYandexMetricaCounterAttribute
 {
     private readonly IYMMCustomCounterAttribute _native;
 

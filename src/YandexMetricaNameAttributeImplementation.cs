@@ -6,7 +6,7 @@ namespace AppMetrica.MAUI.iOS;
 /// Adapts the native name attribute to the shared Core interface. Each call wraps the native result
 /// in a new profile-update wrapper.
 /// </summary>
-internal class YandexMetricaNameAttributeImplementation : Core.IYandexMetricaNameAttribute
+public class YandexMetricaNameAttributeImplementation : Core.IYandexMetricaNameAttribute
 {
     private readonly IYMMNameAttribute _native;
 

@@ -6,7 +6,7 @@ namespace AppMetrica.MAUI.iOS;
 /// Adapts the native notifications-enabled attribute. Every setter returns a new update wrapper and
 /// leaves this object unchanged.
 /// </summary>
-internal class YandexMetricaNotificationsEnabledAttributeImplementation : Core.IYandexMetricaNotificationsEnabledAttribute
+public class YandexMetricaNotificationsEnabledAttributeImplementation : Core.IYandexMetricaNotificationsEnabledAttribute
 {
     private readonly IYMMNotificationsEnabledAttribute _native;
 

@@ -6,7 +6,7 @@ namespace AppMetrica.MAUI.iOS;
 /// Adapts a native custom number attribute into Core profile updates, with values passed through as
 /// doubles.
 /// </summary>
-internal class YandexMetricaNumberAttributeImplementation : Core.IYandexMetricaNumberAttribute
+public class YandexMetricaNumberAttributeImplementation : Core.IYandexMetricaNumberAttribute
 {
     private readonly IYMMCustomNumberAttribute _native;
 

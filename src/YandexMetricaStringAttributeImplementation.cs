@@ -5,7 +5,7 @@ namespace AppMetrica.MAUI.iOS;
 /// <summary>
 /// Adapts a native custom string attribute into Core profile updates.
 /// </summary>
-internal class YandexMetricaStringAttributeImplementation : Core.IYandexMetricaStringAttribute
+public class YandexMetricaStringAttributeImplementation : Core.IYandexMetricaStringAttribute
 {
     private readonly IYMMCustomStringAttribute _native;
 

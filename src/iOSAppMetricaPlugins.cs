@@ -8,7 +8,7 @@ namespace AppMetrica.MAUI.iOS
 	// @protocol YMMBirthDateAttribute <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject))]
-	interface YMMBirthDateAttribute
+	public interface YMMBirthDateAttribute
 	{
 		// -(YMMUserProfileUpdate * _Nonnull)withAge:(NSUInteger)value;
 		[Export ("withAge:")]
@@ -44,7 +44,7 @@ namespace AppMetrica.MAUI.iOS
 	// @protocol YMMCustomCounterAttribute <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject))]
-	interface YMMCustomCounterAttribute
+	public interface YMMCustomCounterAttribute
 	{
 		// -(YMMUserProfileUpdate * _Nonnull)withDelta:(double)value;
 		[Export ("withDelta:")]
@@ -55,7 +55,7 @@ namespace AppMetrica.MAUI.iOS
 	// @protocol YMMGenderAttribute <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject), Name = "YMMGenderAttributeNative")]
-	interface YMMGenderAttribute
+	public interface YMMGenderAttribute
 	{
 		// -(YMMUserProfileUpdate * _Nonnull)withValue:(YMMGenderType)value;
 		[Export ("withValue:")]
@@ -71,7 +71,7 @@ namespace AppMetrica.MAUI.iOS
 	// @protocol YMMNotificationsEnabledAttribute <NSObject>
 	[Protocol, Model]
 	[BaseType (typeof(NSObject))]
-	interface YMMNotificationsEnabledAttribute
+	public interface YMMNotificationsEnabledAttribute
 	{
 		// -(YMMUserProfileUpdate * _Nonnull)withValue:(BOOL)value;
 		[Export ("withValue:")]
