@@ -33,6 +33,26 @@ public class ConfigurationTests {
 		Assert.Throws<ArgumentNullException> (() => new AppMetricaConfiguration (null));
 	}
 
+	class AppConfiguration : AppMetricaConfiguration {
+		public AppConfiguration (string apiKey) : base (apiKey) { }
+	}
+
+	[Fact]
+	public void ASubclassReachesTheNativeClassThroughTheSuperPath ()
+	{
+		var configuration = new AppConfiguration ("sub-key");
+		configuration.AppVersion = "5.0";
+		configuration.AppOpenTrackingEnabled = true;
+		configuration.MaxReportsInDatabaseCount = 9;
+		configuration.PreloadInfo = Runtime.GetNSObject<AMAAppMetricaPreloadInfo> (Sdk.NewPreloadInfo ("sub"), true);
+		Assert.False (configuration.IsDirectBinding);
+		Assert.Equal ("sub-key", configuration.APIKey);
+		Assert.Equal ("5.0", configuration.AppVersion);
+		Assert.True (configuration.AppOpenTrackingEnabled);
+		Assert.Equal ((nuint) 9, configuration.MaxReportsInDatabaseCount);
+		Assert.Equal ("tracking sub", configuration.PreloadInfo.Description);
+	}
+
 	[Fact]
 	public void BoolArgumentsAndResultsKeepBothValues ()
 	{

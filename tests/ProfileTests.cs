@@ -40,12 +40,13 @@ public class ProfileTests {
 			birthDate.WithValueReset (),
 		}.Select (update => (UserProfileUpdate) update.Native).ToArray ());
 		profile.Apply (gender.WithValueReset);
+		profile.Apply (Attribute<IYMMBirthDateAttribute> (Sdk.BirthDateAttribute ()).WithDateComponents (new Foundation.NSDateComponents { Year = 1985, Month = 7, Day = 9 }));
 
 		Assert.Equal (new [] {
 			"flag: set YES", "score: set 2.5", "gender: set 2", "flag: set if undefined NO", "flag: reset", "score: set if undefined -1", "score: reset",
 			"city: set Oslo", "city: set if undefined Rome", "city: reset", "visits: add 3", "name: set Ann", "name: reset",
 			"notifications enabled: set YES", "notifications enabled: reset", "birth date: set age 30", "birth date: set 1990",
-			"birth date: set 1990-02", "birth date: set 1990-02-03", "birth date: reset", "gender: reset",
+			"birth date: set 1990-02", "birth date: set 1990-02-03", "birth date: reset", "gender: reset", "birth date: set 1985-07-09",
 		}, profile.GetUpdates ().Select (update => update.Description));
 		Assert.Throws<ArgumentNullException> (() => profile.Apply (null));
 		Assert.Throws<ArgumentNullException> (() => profile.ApplyFromArray (null));

@@ -167,7 +167,7 @@ namespace ObjCStandIn {
 				if (objects.TryGetValue (handle, out var obj))
 					return obj;
 			}
-			throw Fail ($"*** -[? ?]: message sent to deallocated or unknown instance 0x{handle:x}");
+			throw Fail ($"message sent to deallocated instance 0x{handle:x}");
 		}
 
 		public static T Get<T> (IntPtr handle) where T : NativeObject => (T) Get (handle);
