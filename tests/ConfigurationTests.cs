@@ -71,9 +71,10 @@ public class ConfigurationTests {
 	{
 		var configuration = new AppMetricaConfiguration ("key");
 		configuration.SessionTimeout = nuint.MaxValue - 1;
-		configuration.SetMaxReportsInDatabaseCount ((nuint) uint.MaxValue + 5);
+		var wide = unchecked ((nuint) ((ulong) uint.MaxValue + 5)); // past 32 bits on a 64-bit device
+		configuration.SetMaxReportsInDatabaseCount (wide);
 		Assert.Equal (nuint.MaxValue - 1, configuration.GetSessionTimeout ());
-		Assert.Equal ((nuint) uint.MaxValue + 5, configuration.MaxReportsInDatabaseCount);
+		Assert.Equal (wide, configuration.MaxReportsInDatabaseCount);
 	}
 
 	[Fact]

@@ -30,35 +30,50 @@ namespace NativeSdk {
 
 		public static NativeHandle NewPreloadInfo (string trackingId) => NativePreloadInfo.Create (trackingId);
 
-		public static NativeHandle NewAdRevenueInfo (decimal adRevenue, string currency) =>
-			Make (NativeAdRevenueInfo.Create, Number (adRevenue), CFString.CreateNative (currency));
+		public static NativeHandle NewAdRevenueInfo (decimal adRevenue, string currency)
+		{
+			IntPtr value = Number (adRevenue), text = CFString.CreateNative (currency);
+			return Released (NativeAdRevenueInfo.Create (value, text), value, text);
+		}
 
-		public static NativeHandle NewRevenueInfo (double price, string currency) =>
-			Make ((_, text) => NativeRevenueInfo.Create (price, IntPtr.Zero, text), IntPtr.Zero, CFString.CreateNative (currency));
+		public static NativeHandle NewRevenueInfo (double price, string currency)
+		{
+			IntPtr text = CFString.CreateNative (currency);
+			return Released (NativeRevenueInfo.Create (price, IntPtr.Zero, text), text);
+		}
 
-		public static NativeHandle NewRevenueInfo (decimal priceDecimal, string currency) =>
-			Make ((value, text) => NativeRevenueInfo.Create (0, value, text), Number (priceDecimal), CFString.CreateNative (currency));
+		public static NativeHandle NewRevenueInfo (decimal priceDecimal, string currency)
+		{
+			IntPtr value = Number (priceDecimal), text = CFString.CreateNative (currency);
+			return Released (NativeRevenueInfo.Create (0, value, text), value, text);
+		}
 
-		public static NativeHandle NewReporterConfiguration (string apiKey) =>
-			Make ((text, _) => NativeReporterConfiguration.Create (text), CFString.CreateNative (apiKey), IntPtr.Zero);
+		public static NativeHandle NewReporterConfiguration (string apiKey)
+		{
+			IntPtr text = CFString.CreateNative (apiKey);
+			return Released (NativeReporterConfiguration.Create (text), text);
+		}
 
 		public static NativeHandle NewStackTraceElement (string className, string fileName, int? line, int? column, string methodName)
 		{
-			IntPtr Text (string value) => CFString.CreateNative (value);
 			IntPtr Int (int? value) => value is null ? IntPtr.Zero : ObjC.Add (new NativeNumber (value.Value), ObjC.FindClass ("NSNumber")!);
-			var args = new [] { Text (className), Text (fileName), Int (line), Int (column), Text (methodName) };
-			var element = NativeStackTraceElement.Create (args [0], args [1], args [2], args [3], args [4]);
-			Array.ForEach (args, ObjC.Release);
-			return element;
+			var args = new IntPtr [] { CFString.CreateNative (className), CFString.CreateNative (fileName), Int (line), Int (column), CFString.CreateNative (methodName) };
+			return Released (NativeStackTraceElement.Create (args [0], args [1], args [2], args [3], args [4]), args);
 		}
 
 		public static NativeHandle NewPluginErrorDetails () => ObjC.Alloc (ObjC.FindClass (nameof (NativePluginErrorDetails))!);
 
-		public static NativeHandle NewECommerceAmount (string unit, decimal value) =>
-			Make (NativeECommerceAmount.Create, CFString.CreateNative (unit), Number (value));
+		public static NativeHandle NewECommerceAmount (string unit, decimal value)
+		{
+			IntPtr text = CFString.CreateNative (unit), number = Number (value);
+			return Released (NativeECommerceAmount.Create (text, number), text, number);
+		}
 
-		public static NativeHandle NewError (string identifier) =>
-			Make ((text, _) => NativeErrorEvent.Create (text), CFString.CreateNative (identifier), IntPtr.Zero);
+		public static NativeHandle NewError (string identifier)
+		{
+			IntPtr text = CFString.CreateNative (identifier);
+			return Released (NativeErrorEvent.Create (text), text);
+		}
 
 		public static NativeHandle NewPluginReporting () => ObjC.Alloc (ObjC.FindClass (nameof (NativePluginReporting))!);
 
@@ -81,12 +96,10 @@ namespace NativeSdk {
 
 		static IntPtr Number (decimal value) => ObjC.Add (new NativeNumber (value), ObjC.FindClass ("NSDecimalNumber")!);
 
-		/// <summary>Makes an object from temporary ones, then releases the temporaries.</summary>
-		static IntPtr Make (Func<IntPtr, IntPtr, IntPtr> make, IntPtr first, IntPtr second)
+		/// <summary>Releases the temporaries an object was made from, once it has copied or retained them.</summary>
+		static IntPtr Released (IntPtr made, params IntPtr [] temporaries)
 		{
-			var made = make (first, second);
-			ObjC.Release (first);
-			ObjC.Release (second);
+			Array.ForEach (temporaries, ObjC.Release);
 			return made;
 		}
 	}

@@ -76,7 +76,10 @@ namespace ObjCStandIn {
 
 		internal static NativeClass Root = null!;
 
+		// Runs when the stand-in loads, as libobjc and the framework load before an app's code runs.
+#pragma warning disable CA2255
 		[ModuleInitializer]
+#pragma warning restore CA2255
 		internal static void Load ()
 		{
 			var dir = Path.GetDirectoryName (typeof (ObjC).Assembly.Location)!;
