@@ -24,7 +24,7 @@ internal static class Messaging
     /// only the managed type differs.
     /// </summary>
     [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-    public static extern nint IntPtr_objc_msgSend(/* id */ nint receiever, /* SEL */ nint selector);
+    public static extern nint IntPtr_objc_msgSend(/* id */ nint receiver, /* SEL */ nint selector);
 
     /// <summary>
     /// The first argument here is a pointer to an objc_super structure, which holds the receiver
@@ -32,14 +32,14 @@ internal static class Messaging
     /// handle is passed, the runtime reads that object's memory as the structure.
     /// </summary>
     [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-    public static extern nint IntPtr_objc_msgSendSuper(/* struct objc_super* */ nint receiever, /* SEL */ nint selector);
+    public static extern nint IntPtr_objc_msgSendSuper(/* struct objc_super* */ nint receiver, /* SEL */ nint selector);
 
     [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSend")]
-    public static extern nint IntPtr_objc_msgSend_IntPtr(/* id */ nint receiever, /* SEL */ nint selector,
+    public static extern nint IntPtr_objc_msgSend_IntPtr(/* id */ nint receiver, /* SEL */ nint selector,
         nint arg1);
 
     [DllImport(LIBOBJC_DYLIB, EntryPoint = "objc_msgSendSuper")]
-    public static extern nint IntPtr_objc_msgSendSuper_IntPtr(/* struct objc_super* */ nint receiever, /* SEL */ nint selector,
+    public static extern nint IntPtr_objc_msgSendSuper_IntPtr(/* struct objc_super* */ nint receiver, /* SEL */ nint selector,
         nint arg1);
 
     /// <summary>
