@@ -2,10 +2,6 @@ using System;
 
 using Foundation;
 using ObjCRuntime;
-using CoreFoundation;
-using CoreGraphics;
-using CoreText;
-using UIKit;
 
 namespace AppMetrica.MAUI.iOS {
 	interface IECommerceCartItem { }

@@ -1,6 +1,3 @@
-using CoreFoundation;
-using Foundation;
-
 namespace AppMetrica.MAUI.iOS;
 
 public static partial class AMAAppMetricaPreloadInfo_Extensions

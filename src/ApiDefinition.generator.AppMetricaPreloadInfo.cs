@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using CoreFoundation;
 using Foundation;
 using ObjCRuntime;
 

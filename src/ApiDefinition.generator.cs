@@ -2,10 +2,6 @@ using System.ComponentModel;
 
 using Foundation;
 using ObjCRuntime;
-using UIKit;
-using CoreLocation;
-using CoreFoundation;
-using Network;
 
 namespace AppMetrica.MAUI.iOS
 {

@@ -1,4 +1,3 @@
-using AppMetrica;
 namespace AppMetrica.MAUI.iOS {
 	/// <summary>
 	/// This is an Objective-C protocol model for a profile that can receive updates. The managed

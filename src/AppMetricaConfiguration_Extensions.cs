@@ -1,8 +1,5 @@
-using System;
-using System.Diagnostics.CodeAnalysis;
 using CoreFoundation;
 using ObjCRuntime;
-using Foundation;
 using CoreLocation;
 
 namespace AppMetrica.MAUI.iOS

@@ -2,7 +2,6 @@ namespace AppMetrica.MAUI.iOS {
 	using Foundation;
 	using ObjCRuntime;
 	using System;
-	using UIKit;
 
 	// @protocol ErrorRepresentable <NSObject>
 	[Protocol (Name="ErrorRepresentable", WrapperType=typeof(ErrorRepresentableWrapper))]

@@ -1,19 +1,5 @@
-using System;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
-using Foundation;
-using CoreLocation;
-using Security;
 using ObjCRuntime;
-using Network;
 using CoreFoundation;
-using UserNotifications;
-using AuthenticationServices;
-using SceneKit;
-using System.Net.Http;
-using UIKit;
-using AdSupport;
-using AppMetrica.MAUI.Core;
 
 namespace AppMetrica.MAUI.iOS
 {

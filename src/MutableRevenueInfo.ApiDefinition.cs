@@ -1,20 +1,6 @@
-using System;
 using System.ComponentModel;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
 using Foundation;
-using CoreLocation;
-using Security;
 using ObjCRuntime;
-using Network;
-using CoreFoundation;
-using UserNotifications;
-using AuthenticationServices;
-using SceneKit;
-using System.Net.Http;
-using UIKit;
-using AdSupport;
-using AppMetrica.MAUI.Core;
 namespace AppMetrica.MAUI.iOS {
 	/// <summary>
 	/// Model class for mutable purchase revenue details. Its property bodies throw

@@ -7,7 +7,6 @@ using System;
 using CoreFoundation;
 using Foundation;
 using ObjCRuntime;
-using UIKit;
 
 namespace AppMetrica.MAUI.iOS {
 	// The onFailure block lives on this stack frame: the native side calls it, or copies it, before

@@ -2,12 +2,9 @@
 
 using NativeHandle = ObjCRuntime.NativeHandle;
 
-using System;
-
 using CoreFoundation;
 using Foundation;
 using ObjCRuntime;
-using UIKit;
 
 namespace AppMetrica.MAUI.iOS {
 	internal sealed class IYMMCustomBoolAttributeWrapper : BaseWrapper, IYMMCustomBoolAttribute {

@@ -1,5 +1,3 @@
-using ObjCRuntime;
-
 namespace AppMetrica.MAUI.iOS {
 	// The ad type travels as a 64-bit unsigned value (adType / setAdType:).
 	public enum AdType : ulong {

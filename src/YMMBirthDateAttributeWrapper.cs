@@ -4,10 +4,8 @@ using NativeHandle = ObjCRuntime.NativeHandle;
 
 using System;
 
-using CoreFoundation;
 using Foundation;
 using ObjCRuntime;
-using UIKit;
 
 namespace AppMetrica.MAUI.iOS {
 	internal sealed class YMMBirthDateAttributeWrapper : BaseWrapper, IYMMBirthDateAttribute {

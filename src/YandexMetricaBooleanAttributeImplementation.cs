@@ -1,5 +1,3 @@
-using CoreFoundation;
-
 namespace AppMetrica.MAUI.iOS;
 
 /// <summary>

@@ -1,5 +1,3 @@
-using CoreFoundation;
-
 namespace AppMetrica.MAUI.iOS;
 
 public class YandexMetricaCounterAttributeImplementation : Core.IYandexMetricaCounterAttribute

@@ -1,5 +1,3 @@
-using CoreFoundation;
-
 namespace AppMetrica.MAUI.iOS;
 
 internal class YandexMetricaUserProfileUpdateImplementation : Core.IYandexMetricaUserProfileUpdate

@@ -1,7 +1,5 @@
 using System;
-using AppMetrica.MAUI;
 using Foundation;
-using ObjCRuntime;
 
 namespace AppMetrica.MAUI.iOS
 {

@@ -1,6 +1,5 @@
 namespace ApiDefinition;
 
-using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using ObjCRuntime;

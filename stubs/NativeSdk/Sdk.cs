@@ -4,7 +4,6 @@
 // framework's classes are when the app starts.
 using System;
 using CoreFoundation;
-using Foundation;
 using ObjCRuntime;
 using ObjCStandIn;
 

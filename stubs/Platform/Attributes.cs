@@ -1,6 +1,5 @@
 // Stand-in for iOS: the attributes, enums and exceptions of the .NET for iOS platform assemblies that
-// the binding uses, and the namespaces it only imports. They carry the values they are given and
-// nothing more.
+// the binding uses. They carry the values they are given and nothing more.
 using System;
 
 namespace Foundation {
@@ -106,14 +105,3 @@ namespace ObjCRuntime {
 		public static void ThrowArgumentNullException (string argumentName) => throw new ArgumentNullException (argumentName);
 	}
 }
-
-// Namespaces the binding imports without using a member of them.
-namespace UIKit { public static class StandInNamespace { } }
-namespace CoreGraphics { public static class StandInNamespace { } }
-namespace CoreText { public static class StandInNamespace { } }
-namespace Network { public static class StandInNamespace { } }
-namespace Security { public static class StandInNamespace { } }
-namespace UserNotifications { public static class StandInNamespace { } }
-namespace AuthenticationServices { public static class StandInNamespace { } }
-namespace SceneKit { public static class StandInNamespace { } }
-namespace AdSupport { public static class StandInNamespace { } }

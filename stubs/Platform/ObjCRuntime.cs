@@ -2,7 +2,6 @@
 // calls (handles, selectors, classes, peers, wrappers and blocks), over the runtime in ObjC.cs.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Foundation;
