@@ -17,11 +17,10 @@ public static partial class AMAAppMetricaPreloadInfo_Extensions
 		{
 			ObjCRuntime.ThrowHelper.ThrowArgumentNullException(nameof(key));
 		}
-		var __handle__ = This.Handle;
 		// The argument order must match the selector: info first, then key.
 		var arg0 = CoreFoundation.CFString.CreateNative(info);
 		var arg1 = CoreFoundation.CFString.CreateNative(key);
-		ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle(__handle__, ObjCRuntime.Selector.GetHandle("setAdditionalInfo:forKey:"), arg0, arg1);
+		ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle(This.Handle, ObjCRuntime.Selector.GetHandle("setAdditionalInfo:forKey:"), arg0, arg1);
 		// The temporary native strings are released only after the send returns, since the native
 		// call reads them during the send.
 		CoreFoundation.CFString.ReleaseNative(arg0);

@@ -11,79 +11,69 @@ public static partial class AdRevenueInfo_Extensions
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static NSDecimalNumber GetAdRevenue(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
 		// owns is false because the getter returns a non-owned reference, so the managed peer
 		// retains it. The ! only silences the nullability warning, and a nil result still comes
 		// back as null.
-		return ObjCRuntime.Runtime.GetNSObject<NSDecimalNumber>(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("adRevenue")), false)!;
+		return ObjCRuntime.Runtime.GetNSObject<NSDecimalNumber>(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("adRevenue")), false)!;
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static string GetCurrency(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
 		// FromHandle copies the native string into a managed string. A nil result yields null.
-		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("currency")));
+		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("currency")));
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static AdType GetAdType(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
 		// adType is read as a 64-bit unsigned integer and cast to AdType. Raw values outside the
 		// enum are not rejected.
-		return (AdType)ApiDefinition.Messaging.UInt64_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("adType"));
+		return (AdType)ApiDefinition.Messaging.UInt64_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("adType"));
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static string GetAdNetwork(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
-		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("adNetwork")));
+		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("adNetwork")));
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static string GetAdUnitID(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
-		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("adUnitID")));
+		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("adUnitID")));
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static string GetAdUnitName(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
-		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("adUnitName")));
+		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("adUnitName")));
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static string GetAdPlacementID(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
-		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("adPlacementID")));
+		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("adPlacementID")));
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static string GetAdPlacementName(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
-		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("adPlacementName")));
+		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("adPlacementName")));
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static string GetPrecision(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
-		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("precision")));
+		return CoreFoundation.CFString.FromHandle(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("precision")));
 	}
 	
 	[ObjCRuntime.BindingImpl (ObjCRuntime.BindingImplOptions.GeneratedCode | ObjCRuntime.BindingImplOptions.Optimizable)]
 	public static NSDictionary<NSString, NSString> GetPayload(this IAdRevenueInfo This)
 	{
-		var __handle__ = This.Handle;
 		// Same ownership rule as adRevenue: the dictionary is not owned, so the peer takes its own
 		// retain.
-		return ObjCRuntime.Runtime.GetNSObject<NSDictionary<NSString, NSString>>(ApiDefinition.Messaging.NativeHandle_objc_msgSend(__handle__, ObjCRuntime.Selector.GetHandle("payload")), false)!;
+		return ObjCRuntime.Runtime.GetNSObject<NSDictionary<NSString, NSString>>(ApiDefinition.Messaging.NativeHandle_objc_msgSend(This.Handle, ObjCRuntime.Selector.GetHandle("payload")), false)!;
 	}
 	
 }

@@ -11,7 +11,7 @@ namespace AppMetrica.MAUI.iOS {
 		public static UserProfileUpdate[] GetUpdates (this IUserProfile This)
 		{
 			// Each element of the native array is turned into a managed UserProfileUpdate.
-			return (UserProfileUpdate[]) CoreFoundation.CFArray.ArrayFromHandle<UserProfileUpdate> (ApiDefinition.Messaging.NativeHandle_objc_msgSend (This.Handle, Selector.GetHandle ("updates")));
+			return CoreFoundation.CFArray.ArrayFromHandle<UserProfileUpdate> (ApiDefinition.Messaging.NativeHandle_objc_msgSend (This.Handle, Selector.GetHandle ("updates")));
 		}
 
 	} /* class UserProfile_Extensions */
