@@ -58,5 +58,5 @@ namespace AppMetrica.MAUI.iOS {
 				return Runtime.GetNSObject<UserProfileUpdate> (ApiDefinition.Messaging.NativeHandle_objc_msgSend (this.Handle, Selector.GetHandle ("withValueReset")))!;
 			}
 		}
-	}
-} /* internal sealed class YMMBirthDateAttributeWrapper */
+	} /* internal sealed class YMMBirthDateAttributeWrapper */
+}
