@@ -1,4 +1,4 @@
-// The binding's jobs, each run once on the iOS stand-in (stubs/): native objects come from the native
+// Each part of the binding, used once on the iOS stand-in (stubs/): native objects come from the native
 // SDK stand-in's public calls, as an app gets them from the SDK; everything after that goes through
 // the binding's classes, wrappers, extension methods and adapters.
 using System;
